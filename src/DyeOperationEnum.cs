@@ -1,0 +1,13 @@
+namespace DataStorage.Schema
+{
+    /// <summary>
+    /// None is the default; it means no pending change.
+    /// </summary>
+    public enum DyeOperationEnum
+    {
+        None, 
+        Add,
+        Update, 
+        Delete
+    }
+}
