@@ -49,7 +49,7 @@ namespace DataStorage.Schema
 
     public class WibBubblesResult : WibAnalysisResult
     {
-        private string analysisType = "Bubbles";
+        private string analysisType = WibProperties.WibAnalysisTypeBubbles;
         public override string AnalysisType
         {
             get { return analysisType; }
@@ -58,11 +58,7 @@ namespace DataStorage.Schema
 
     public class WibDeconvolutionResult : WibAnalysisResult
     {
-        /// <summary>
-        /// The value is "WibDeconvolutionResult", which matches
-        /// WibProperties.WibAnalysisTypeDeconvolution.
-        /// </summary>
-        private string deconType = "WibDeconvolutionResult";
+        private string deconType = WibProperties.WibAnalysisTypeDeconvolution;
         public override string AnalysisType
         {
             get { return this.deconType; }
@@ -71,7 +67,7 @@ namespace DataStorage.Schema
 
     public class WibPurityRatioResult : WibAnalysisResult
     {
-        private string analysisType = "PurityRatio";
+        private string analysisType = WibProperties.WibAnalysisTypePurityRatio;
         public override string AnalysisType
         {
             get { return analysisType; }
@@ -80,7 +76,7 @@ namespace DataStorage.Schema
 
     public class WibBlankResult : WibAnalysisResult
     {
-        private string analysisType = "WIBBlank";
+        private string analysisType = WibProperties.WibAnalysisTypeBlank;
         public override string AnalysisType
         {
             get { return analysisType; }

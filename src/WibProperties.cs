@@ -1,8 +1,8 @@
 namespace DataStorage.Schema
 {
     /// <summary>
-    /// These string values are compared with stored results and with the AnalysisType of the result
-    /// classes, so they must stay identical to those literals.
+    /// These string values are compared with stored results, and the result classes return them as
+    /// their AnalysisType, so they must not change once results are stored.
     /// </summary>
     public class WibProperties
     {        
